@@ -1,4 +1,4 @@
-using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,12 +38,27 @@ namespace GoodReadsApp.Tests
 		}
 
 		[Fact]
-		public void ExitClosesTheMainWindowAndTheAboutBox()
+		public void ExitEndsTheProgramWithTheAboutBoxOpen()
 		{
-			Form1 form = Ui.Start();
-			Ui.Click(form, "&Help", "&About");
-			Form about = Ui.Field<Form>(form, "fAbout");
-			Ui.Click(form, "&File", "E&xit");
+			// As Program.Main runs it, on a thread of its own, so that the quit stays with it.
+			Form1 form = null;
+			Form about = null;
+			Thread program = new Thread(() =>
+			{
+				form = new Form1();
+				about = Ui.Field<Form>(form, "fAbout");
+				form.Shown += delegate
+				{
+					Ui.Click(form, "&Help", "&About");
+					Ui.Click(form, "&File", "E&xit");
+				};
+				Application.Run(form);
+			});
+			program.IsBackground = true;
+			program.SetApartmentState(ApartmentState.STA);
+			program.Start();
+
+			Assert.True(program.Join(30000));
 			Assert.True(form.IsDisposed);
 			Assert.True(about.IsDisposed);
 		}
