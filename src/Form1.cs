@@ -146,6 +146,11 @@ namespace GoodReadsApp
 						alreadyRead = 0; //set to zero first to start out new...
 						toBeRead = 0;
 						currentlyReading = 0;
+						totalUniqueAuthors = 0;
+						booksWithAdditionalAuthors = 0;
+						totPagesAcrossBooks = 0;
+						sbBooksAlreadyRead.Clear(); sbBooksToBeRead.Clear(); sbBooksCurrentlyReading.Clear(); sbOther.Clear();
+						textBox1.Clear(); listView1.Items.Clear(); lstAuthors.Items.Clear();
 						
 						CsvRow row = new CsvRow(); 
 					int rowCounter=0;
@@ -462,7 +467,7 @@ namespace GoodReadsApp
                subitems[0] = _values[titleIndex];
                subitems[1] = _values[authorIndex];
                subitems[2] = _values[publisherIndex];
-               subitems[3] = _values[pubDateIndex];
+               subitems[3] = _values[origPubYearIndex];
                subitems[4] = _values[numPagesIndex];
                subitems[5] = _values[bindingIndex];
                subitems[6] = _values[bookshelfIndex];

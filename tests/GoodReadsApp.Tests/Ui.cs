@@ -63,7 +63,7 @@ namespace GoodReadsApp.Tests
 				}
 				if (answer.StartsWith("Open:"))
 				{
-					Find<ComboBox>(dialog).First().Text = answer.Substring(5);
+					Find<ComboBox>(dialog).First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer.Substring(5);
 					answer = "Open";
 				}
 				Find<Button>(dialog).First(b => b.Text.Replace("&", "") == answer).PerformClick();
