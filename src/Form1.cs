@@ -651,10 +651,6 @@ namespace GoodReadsApp
 				{
 					CsvRow row = new CsvRow(); 
 					int rowCounter=0;
-					
-					// From here on, totalRows holds the row count with the header included, not
-					// the book count set after loading.
-					totalRows = getTotalRowsInCsvFile();
 
 					while (rdr.ReadRow(row) && rowCounter <= totalRows)
 					{
