@@ -408,14 +408,14 @@ namespace GoodReadsApp
                }
 
                //check for "_my rating"...
-               if (_values[myRatingIndex] != String.Empty && _values[myRatingIndex] != "0") //field 7 = My Rating
+               if (_values[myRatingIndex] != String.Empty && _values[myRatingIndex] != "0" && _readCategory != "read") //field 7 = My Rating
                {
                   mySB.Append("My Rating: " + _values[myRatingIndex] + Environment.NewLine);
                }
 
                if (_readCategory == "read")
                {
-                  if (_values[myRatingIndex] != String.Empty)
+                  if (_values[myRatingIndex] != String.Empty && _values[myRatingIndex] != "0")
                   {
                   mySB.Append("My Rating: " + _values[myRatingIndex] + " stars" + Environment.NewLine);
                   }
