@@ -22,11 +22,11 @@ namespace GoodReadsApp
 			string appTitle = @"Goodreads CSV Reader";
 			
 			//assign indexes corresponding to each column as they appear in the default GoodReads CSV file below...
-			int titleIndex = 1;
 			/// <summary>
 			/// Zero-based field positions in each CSV row. A row needs at least reviewIndex + 1 =
 			/// 20 fields for every lookup to succeed.
 			/// </summary>
+			int titleIndex = 1;
 			int authorIndex = 3; //author
 			int additionalAuthorsIndex = 4; //author l-f
 			int myRatingIndex = 7;
