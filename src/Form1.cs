@@ -219,7 +219,7 @@ namespace GoodReadsApp
 				listView1.GridLines = true;
 				listView1.View = View.Details; //set the current view, which can be Details, LargeIcon, SmallIcon, List or Tile
 				listView1.Scrollable = true; //determines if the control can be scrolled to display items that are not currently visible.
-				listView1.Font = new Font("Tahoma", (float)9); //set font and size of listview control
+				listView1.Font = new Font("Tahoma", 9F); //set font and size of listview control
 				
 				//set my column names and widths.
 				
@@ -368,11 +368,10 @@ namespace GoodReadsApp
                   _values[numPagesIndex] = "?";
                }
                mySB.Append("Pages: " + _values[numPagesIndex] + Environment.NewLine);
-               int x = 0;
-               bool isNumeric = Int32.TryParse(_values[numPagesIndex], out x);
-               if (isNumeric)
+               int pages = 0;
+               if (Int32.TryParse(_values[numPagesIndex], out pages))
                {
-                  totPagesAcrossBooks += x;
+                  totPagesAcrossBooks += pages;
                }
                
                if (_values[bindingIndex] == String.Empty) //field 10 = Binding
@@ -713,10 +712,9 @@ namespace GoodReadsApp
 				                                      MessageBoxButtons.YesNo, MessageBoxIcon.None);
 				if (result == System.Windows.Forms.DialogResult.Yes)
 				{
-					StringBuilder exportData = new StringBuilder();
 					// This rereads the CSV, so when titles are duplicated the first matching row
 					// is shown.
-					exportData = getEntireRowBySpecificTitle(itemClicked);
+					StringBuilder exportData = getEntireRowBySpecificTitle(itemClicked);
 					MessageBox.Show(exportData.ToString(), "To Be Exported...");
 				}
 			}
